@@ -105,7 +105,7 @@ namespace FolderManifest
         [Category("Technical"),
         Description("The name stored within the executable itself."),
         ReadOnly(true),
-        DisplayName("Application Location")]
+        DisplayName("Name")]
         public string Name
         {
             get { return _Name; }

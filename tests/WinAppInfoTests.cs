@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
@@ -32,12 +31,15 @@ namespace FolderManifest.Tests
         }
 
         [Fact]
-        public void RowsAreReadOnlyInTheAdminAndTechnicalGroups()
+        public void RowsAreReadOnlyInTheAdminAndTechnicalGroupsWithOwnLabels()
         {
+            List<string> labels = new List<string>();
             foreach (PropertyDescriptor row in TypeDescriptor.GetProperties(typeof(WinAppInfo)))
             {
                 Assert.True(row.IsReadOnly, row.Name);
                 Assert.Contains(row.Category, new string[] { "Admin", "Technical" });
+                Assert.DoesNotContain(row.DisplayName, labels);
+                labels.Add(row.DisplayName);
             }
         }
     }
